@@ -141,11 +141,9 @@ namespace LCT.DataManager.TGDataManager
                 null,                   //发送回调函数
                delegate (object sender, CompletePackageRequestEventArgs readResult)    //处理回包回调
                 {
-                    // The status check here only logs. The data is taken from the reply whatever
-                    // its status.
-                    IsCompleteOK(readResult.Request, READ);
-                    // Data is copied from the completed request before the waiter is released.
-                    data = (readResult.Request as PackageRequestReadData).Data;
+                    // Data is copied from the completed request before the waiter is released,
+                    // and only when the reply status is OK.
+                    data = IsCompleteOK(readResult.Request, READ) ? (readResult.Request as PackageRequestReadData).Data : null;
                     locker.Set();      //通知返回数据通过data
                 });
 
@@ -171,8 +169,8 @@ namespace LCT.DataManager.TGDataManager
             {
                 SystemLogCtrl.Info(string.Format("CommonMarsData >> CommonSendCommand : 给【{0}】{1}，等待时间【{2}】{3}【{4}】{5}", DeviceTypesName((byte)deviceTypes), "下发【读】数据详情", timeOut, CommonHelper.GetStringByTG(scanBoardPosition.SelectedPortName, scanBoardPosition.SenderIndex, scanBoardPosition.PortIndex, scanBoardPosition.ScanBdIndex, addr), replayDataLen, CommonHelper.GetHexString(data)));
             }
-            // The result is null on send failure or timeout. Otherwise it is the reply data, even
-            // if the reply status check failed.
+            // The result is null on send failure, timeout or a failed reply status. Otherwise it
+            // is the reply data.
             return data;
         }
 

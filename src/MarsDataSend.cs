@@ -40,7 +40,7 @@ namespace LCT.DataManager.TGDataManager
         /// </summary>
         public static byte[] ReceiveCommandByScanner(ILCTServerBaseProxy serverProxy, ScanBoardPositionNew scanBoardPosition, uint addr, string strTag, int replayDataLen, int timeOut, int timeoutMultiple)
         {
-            // The device type is Scanner. Returns null on send failure or timeout.
+            // The device type is Scanner. Returns null on send failure, timeout or a failed reply.
             byte[] bRes = CommonMarsData.CommonReceiveCommand(serverProxy, EquipmentTypes.Scanner, scanBoardPosition, addr, strTag, replayDataLen, timeOut, timeoutMultiple);
             return bRes;
         }
@@ -89,7 +89,7 @@ namespace LCT.DataManager.TGDataManager
         /// </summary>
         public static byte[] ReceiveCommandBySender(ILCTServerBaseProxy serverProxy, ScanBoardPositionNew scanBoardPosition, uint addr, string strTag, int replayDataLen, int timeOut, int timeoutMultiple)
         {
-            // The device type is FirstScaleDevice. Returns null on send failure or timeout.
+            // The device type is FirstScaleDevice. Returns null on send failure, timeout or a failed reply.
             byte[] bRes = CommonMarsData.CommonReceiveCommand(serverProxy, EquipmentTypes.FirstScaleDevice, scanBoardPosition, addr, strTag, replayDataLen, timeOut, timeoutMultiple);
             return bRes;
         }

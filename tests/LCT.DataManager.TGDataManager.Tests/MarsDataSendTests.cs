@@ -159,12 +159,12 @@ namespace LCT.DataManager.TGDataManager.Tests
         [InlineData(1, 0, 0)]
         [InlineData(0, 1, 0)]
         [InlineData(0, 0, 1)]
-        public void BadReplyFailsAWriteButAReadKeepsItsData(int packResult, int commResult, byte ackCode)
+        public void BadReplyFailsAWriteAndARead(int packResult, int commResult, byte ackCode)
         {
             var proxy = new RecordingProxy { PackResult = (PackageResults)packResult, CommResult = (CommResults)commResult, AckCode = ackCode, ReplyData = new byte[] { 0x7F } };
 
             Assert.False(MarsDataSend.SendCommandByScanner(proxy, Position, AddressMappingScanner.Scanner_Brightness, "亮度", new byte[] { 1 }, 1000, 3));
-            Assert.Equal(new byte[] { 0x7F }, MarsDataSend.ReceiveCommandByScanner(proxy, Position, AddressMappingScanner.Scanner_Brightness, "亮度", 1, 1000, 3));
+            Assert.Null(MarsDataSend.ReceiveCommandByScanner(proxy, Position, AddressMappingScanner.Scanner_Brightness, "亮度", 1, 1000, 3));
         }
     }
 }
