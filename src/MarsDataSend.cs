@@ -20,8 +20,7 @@ namespace LCT.DataManager.TGDataManager
         public static bool SendCommandByScanner(ILCTServerBaseProxy serverProxy, ScanBoardPositionNew scanBoardPosition, uint addr, string strTag, byte[] data, int timeOut, int timeoutMultiple)
         {
             // The device type is fixed to Scanner. The caller supplies the timeout and multiplier.
-            bool bRes = CommonMarsData.CommonSendCommand(serverProxy, EquipmentTypes.Scanner, scanBoardPosition, addr, strTag, data, timeOut, timeoutMultiple);
-            return bRes;
+            return CommonMarsData.CommonSendCommand(serverProxy, EquipmentTypes.Scanner, scanBoardPosition, addr, strTag, data, timeOut, timeoutMultiple);
         }
         /// <summary>
         /// 扫描板指令发送（默认寄存器接口方式默认超时，超时次数默认）
@@ -29,8 +28,7 @@ namespace LCT.DataManager.TGDataManager
         public static bool SendCommandByScanner(ILCTServerBaseProxy serverProxy, ScanBoardPositionNew scanBoardPosition, uint addr, string strTag, byte[] data)
         {
             // The default wait is 1000 ms × 3, which is 3000 ms.
-            bool bRes = CommonMarsData.CommonSendCommand(serverProxy, EquipmentTypes.Scanner, scanBoardPosition, addr, strTag, data, SendTimeOut.SENDER_SIMPLYCOMMAND_TIMEOUT, SendTimeOutMulyiple.TIMEOUT_MULTIPLE_THREE);
-            return bRes;
+            return CommonMarsData.CommonSendCommand(serverProxy, EquipmentTypes.Scanner, scanBoardPosition, addr, strTag, data, SendTimeOut.SENDER_SIMPLYCOMMAND_TIMEOUT, SendTimeOutMulyiple.TIMEOUT_MULTIPLE_THREE);
         }
         #endregion
 
@@ -41,8 +39,7 @@ namespace LCT.DataManager.TGDataManager
         public static byte[] ReceiveCommandByScanner(ILCTServerBaseProxy serverProxy, ScanBoardPositionNew scanBoardPosition, uint addr, string strTag, int replayDataLen, int timeOut, int timeoutMultiple)
         {
             // The device type is Scanner. Returns null on send failure, timeout or a failed reply.
-            byte[] bRes = CommonMarsData.CommonReceiveCommand(serverProxy, EquipmentTypes.Scanner, scanBoardPosition, addr, strTag, replayDataLen, timeOut, timeoutMultiple);
-            return bRes;
+            return CommonMarsData.CommonReceiveCommand(serverProxy, EquipmentTypes.Scanner, scanBoardPosition, addr, strTag, replayDataLen, timeOut, timeoutMultiple);
         }
 
         /// <summary>
@@ -52,8 +49,7 @@ namespace LCT.DataManager.TGDataManager
         {
             // The default wait for scanner reads is 1000 ms × 5, which is 5000 ms. Scanner writes
             // use a multiplier of 3.
-            byte[] bRes = CommonMarsData.CommonReceiveCommand(serverProxy, EquipmentTypes.Scanner, scanBoardPosition, addr, strTag, replayDataLen, SendTimeOut.SENDER_SIMPLYCOMMAND_TIMEOUT, SendTimeOutMulyiple.TIMEOUT_MULTIPLE_FIVE);
-            return bRes;
+            return CommonMarsData.CommonReceiveCommand(serverProxy, EquipmentTypes.Scanner, scanBoardPosition, addr, strTag, replayDataLen, SendTimeOut.SENDER_SIMPLYCOMMAND_TIMEOUT, SendTimeOutMulyiple.TIMEOUT_MULTIPLE_FIVE);
         }
         #endregion
 
@@ -68,8 +64,7 @@ namespace LCT.DataManager.TGDataManager
         public static bool SendCommandBySender(ILCTServerBaseProxy serverProxy, ScanBoardPositionNew scanBoardPosition, uint addr, string strTag, byte[] data, int timeOut, int timeoutMultiple)
         {
             // The device type is fixed to FirstScaleDevice (value 0), which covers sending cards.
-            bool bRes = CommonMarsData.CommonSendCommand(serverProxy, EquipmentTypes.FirstScaleDevice, scanBoardPosition, addr, strTag, data, timeOut, timeoutMultiple);
-            return bRes;
+            return CommonMarsData.CommonSendCommand(serverProxy, EquipmentTypes.FirstScaleDevice, scanBoardPosition, addr, strTag, data, timeOut, timeoutMultiple);
         }
         /// <summary>
         /// 发送卡指令发送（默认寄存器接口方式默认超时，超时次数默认）
@@ -77,8 +72,7 @@ namespace LCT.DataManager.TGDataManager
         public static bool SendCommandBySender(ILCTServerBaseProxy serverProxy, ScanBoardPositionNew scanBoardPosition, uint addr, string strTag, byte[] data)
         {
             // The default wait is 1000 ms × 3, which is 3000 ms.
-            bool bRes = CommonMarsData.CommonSendCommand(serverProxy, EquipmentTypes.FirstScaleDevice, scanBoardPosition, addr, strTag, data, SendTimeOut.SENDER_SIMPLYCOMMAND_TIMEOUT, SendTimeOutMulyiple.TIMEOUT_MULTIPLE_THREE);
-            return bRes;
+            return CommonMarsData.CommonSendCommand(serverProxy, EquipmentTypes.FirstScaleDevice, scanBoardPosition, addr, strTag, data, SendTimeOut.SENDER_SIMPLYCOMMAND_TIMEOUT, SendTimeOutMulyiple.TIMEOUT_MULTIPLE_THREE);
         }
         #endregion
 
@@ -90,8 +84,7 @@ namespace LCT.DataManager.TGDataManager
         public static byte[] ReceiveCommandBySender(ILCTServerBaseProxy serverProxy, ScanBoardPositionNew scanBoardPosition, uint addr, string strTag, int replayDataLen, int timeOut, int timeoutMultiple)
         {
             // The device type is FirstScaleDevice. Returns null on send failure, timeout or a failed reply.
-            byte[] bRes = CommonMarsData.CommonReceiveCommand(serverProxy, EquipmentTypes.FirstScaleDevice, scanBoardPosition, addr, strTag, replayDataLen, timeOut, timeoutMultiple);
-            return bRes;
+            return CommonMarsData.CommonReceiveCommand(serverProxy, EquipmentTypes.FirstScaleDevice, scanBoardPosition, addr, strTag, replayDataLen, timeOut, timeoutMultiple);
         }
 
         /// <summary>
@@ -100,8 +93,7 @@ namespace LCT.DataManager.TGDataManager
         public static byte[] ReceiveCommandBySender(ILCTServerBaseProxy serverProxy, ScanBoardPositionNew scanBoardPosition, uint addr, string strTag, int replayDataLen)
         {
             // The default wait is 1000 ms × 3, which is 3000 ms.
-            byte[] bRes = CommonMarsData.CommonReceiveCommand(serverProxy, EquipmentTypes.FirstScaleDevice, scanBoardPosition, addr, strTag, replayDataLen, SendTimeOut.SENDER_SIMPLYCOMMAND_TIMEOUT, SendTimeOutMulyiple.TIMEOUT_MULTIPLE_THREE);
-            return bRes;
+            return CommonMarsData.CommonReceiveCommand(serverProxy, EquipmentTypes.FirstScaleDevice, scanBoardPosition, addr, strTag, replayDataLen, SendTimeOut.SENDER_SIMPLYCOMMAND_TIMEOUT, SendTimeOutMulyiple.TIMEOUT_MULTIPLE_THREE);
         }
         #endregion
 
