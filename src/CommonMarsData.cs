@@ -175,19 +175,18 @@ namespace LCT.DataManager.TGDataManager
         }
 
         /// <summary>
-        /// Success requires all three: PackResult ok, CommResult OK and AckCode 0. AckCode 0 is
-        /// AckResultsNew.ok.
+        /// Success requires all three: PackResult ok, CommResult OK and AckCode AckResultsNew.ok.
         /// </summary>
         private static bool IsCompleteOK(PackageBase pack, string type)
         {
             //回调失败
-            if (pack.PackResult != PackageResults.ok || pack.CommResult != Nova.IO.Port.CommResults.OK || pack.AckCode != 0)
+            if (pack.PackResult != PackageResults.ok || pack.CommResult != Nova.IO.Port.CommResults.OK || pack.AckCode != (byte)AckResultsNew.ok)
             {
                 // The log rebuilds the 32-bit address from the high and low halves in the reply.
                 SystemLogCtrl.Error(string.Format("CommonMarsData >> CommonSendCommand :服务回包失败：【{0}】【{1}】PackResult【{2}】CommResult【{3}】AckCode【{4}】{5}", type, DeviceTypesName(pack.DeviceType), pack.PackResult.ToString(), pack.CommResult.ToString(), pack.AckCode.ToString(), CommonHelper.GetStringByTG(pack.PortName, pack.DesAddr, pack.PortAddr, pack.ScanBoardAddr, CommonHelper.GetUIntByUShort(pack.HighAddr, pack.LowAddr))));
             }
             // The same three conditions as above make up the return value.
-            return pack.PackResult == PackageResults.ok && pack.CommResult == Nova.IO.Port.CommResults.OK && pack.AckCode == 0;
+            return pack.PackResult == PackageResults.ok && pack.CommResult == Nova.IO.Port.CommResults.OK && pack.AckCode == (byte)AckResultsNew.ok;
         }
         /// <summary>
         /// The log shows the total wait, timeOut × timeoutMultiple. For example, 1000 × 3 = 3000
